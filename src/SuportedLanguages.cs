@@ -1,0 +1,3 @@
+public enum SuportedLanguages {
+    EN, FR, ES, ZH, JA, DE, IT, RU, KO
+}
