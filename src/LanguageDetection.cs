@@ -11,7 +11,7 @@ public class LanguageDetection : MonoBehaviour {
         {
             return SuportedLanguages.ES;
         }
-        if (Application.systemLanguage == SystemLanguage.Chinese)
+        if (Application.systemLanguage == SystemLanguage.Chinese || Application.systemLanguage == SystemLanguage.ChineseSimplified || Application.systemLanguage == SystemLanguage.ChineseTraditional)
         {
             return SuportedLanguages.ZH;
         }

@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace UnityEngine;
 
-public enum SystemLanguage { English, French, Spanish, Chinese, Japanese, German, Italian, Russian, Korean, Unknown }
+public enum SystemLanguage { English, French, Spanish, Chinese, ChineseSimplified, ChineseTraditional, Japanese, German, Italian, Russian, Korean, Unknown }
 
 public static class Application {
     public static SystemLanguage systemLanguage = SystemLanguage.English;

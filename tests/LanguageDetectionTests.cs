@@ -8,6 +8,8 @@ public class LanguageDetectionTests {
     [InlineData(French, FR)]
     [InlineData(Spanish, ES)]
     [InlineData(Chinese, ZH)]
+    [InlineData(ChineseSimplified, ZH)]
+    [InlineData(ChineseTraditional, ZH)]
     [InlineData(Japanese, JA)]
     [InlineData(German, DE)]
     [InlineData(Italian, IT)]
